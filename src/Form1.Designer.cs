@@ -8,6 +8,7 @@ using global::System.Diagnostics;
 using global::System.Drawing;
 using global::System.Runtime.CompilerServices;
 using global::System.Windows.Forms;
+using Logging = global::Microsoft.VisualBasic.Logging;
 namespace JalveRio
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -188,6 +189,7 @@ namespace JalveRio
                 ReturnStr = stdErr;
             }
 
+            log.TraceSource.Close();
             return ReturnStr.Trim();
         }
 
