@@ -174,8 +174,11 @@ namespace JalveRio
             adbStartInfo.RedirectStandardError = true;
             log.WriteEntry("Starting process: " + adbProcess.StartInfo.FileName + " " + adbProcess.StartInfo.Arguments);
             adbProcess.Start();
+            var stdErrRead = adbProcess.StandardError.ReadToEndAsync();
             stdOut = adbProcess.StandardOutput.ReadToEnd();
-            stdErr = adbProcess.StandardError.ReadToEnd();
+            stdErr = stdErrRead.Result;
+            adbProcess.WaitForExit();
+            adbProcess.Dispose();
             log.WriteEntry("Standard Output: " + stdOut.Trim());
             log.WriteEntry("Standard Error: " + stdErr.Trim());
             string ReturnStr;
