@@ -88,31 +88,30 @@ namespace JalveRio
             PerformLayout();
         }
 
-        private OpenFileDialog mO;
+        private OpenFileDialog openFileDialog;
         private IContainer components;
 
         public Form1()
         {
             Load += Form1_Load;
-            mO = new OpenFileDialog();
+            openFileDialog = new OpenFileDialog();
             InitializeComponent();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Form1_Load(object sender, EventArgs e)
         {
-            var mO = this.mO;
-            mO.Title = "Choose Apps to Install";
-            mO.Filter = "Android App Files (*.apk)|*.apk";
-            mO.Multiselect = true;
-            mO.ShowHelp = false;
-            if (this.mO.ShowDialog() == DialogResult.OK)
+            openFileDialog.Title = "Choose Apps to Install";
+            openFileDialog.Filter = "Android App Files (*.apk)|*.apk";
+            openFileDialog.Multiselect = true;
+            openFileDialog.ShowHelp = false;
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 printOut("Selected Apps:");
-                var loopTo = mO.FileNames.Length - 1;
+                var loopTo = openFileDialog.FileNames.Length - 1;
                 for (int i = 0; i <= loopTo; i++)
                 {
-                    string FILNAME = mO.FileNames[i];
+                    string FILNAME = openFileDialog.FileNames[i];
                     printOut(FILNAME);
                 }
 
@@ -141,7 +140,7 @@ namespace JalveRio
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            foreach (string app in mO.FileNames)
+            foreach (string app in openFileDialog.FileNames)
             {
                 printOut("\r\n");
                 printOut("Installing: " + app);
