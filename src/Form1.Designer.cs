@@ -108,11 +108,9 @@ namespace JalveRio
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 printOut("Selected Apps:");
-                var loopTo = openFileDialog.FileNames.Length - 1;
-                for (int i = 0; i <= loopTo; i++)
+                for (int i = 0; i < openFileDialog.FileNames.Length; i++)
                 {
-                    string FILNAME = openFileDialog.FileNames[i];
-                    printOut(FILNAME);
+                    printOut(openFileDialog.FileNames[i]);
                 }
 
                 printOut("\r\n");
