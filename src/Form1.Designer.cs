@@ -45,7 +45,7 @@ namespace JalveRio
             // 
             TextBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             TextBox1.BackColor = Color.Black;
-            TextBox1.Font = new Font("Courier New", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(177));
+            TextBox1.Font = new Font("Courier New", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 177);
             TextBox1.ForeColor = Color.White;
             TextBox1.Location = new Point(12, 12);
             TextBox1.Multiline = true;
@@ -151,7 +151,7 @@ namespace JalveRio
             var log = new Logging.Log("Form1.RunADBCommand");
             string stdErr, stdOut;
             string cmdStr = "";
-            if (Information.IsNothing(Serial) == false)
+            if (Serial != null)
             {
                 // Serial was specified, so modify command line to target a specific device
                 cmdStr = "-s \"" + Serial + "\" ";
@@ -179,7 +179,7 @@ namespace JalveRio
             log.WriteEntry("Standard Output: " + stdOut.Trim());
             log.WriteEntry("Standard Error: " + stdErr.Trim());
             string ReturnStr;
-            if (Operators.CompareString(stdErr.Trim(), "", false) == 0)
+            if (stdErr.Trim() == "")
             {
                 // No error, return String
                 ReturnStr = stdOut;
